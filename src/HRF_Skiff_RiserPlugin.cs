@@ -1,0 +1,36 @@
+using BepInEx;
+using HarmonyLib;
+using UnityEngine;
+using System.Reflection;
+using System.IO;
+using OtherLoader;
+
+
+namespace BRAMETIA.HRF_Skiff_Riser
+{
+    public partial class HRF_Skiff_RiserPlugin : BaseUnityPlugin
+    {
+        static HRF_Skiff_RiserPlugin()
+        {
+            // BasePath is the folder holding this plugin's DLL, so the asset package is looked up
+            // beside the installed plugin rather than the game's working directory.
+            BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        }
+
+        private void Awake()
+        {
+			Logger = base.Logger;
+			
+			LoadAssets();
+        }
+
+		private void LoadAssets()
+		{
+			Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "BRAMETIA.HRF_Skiff_Riser");
+
+            // Only "hrfriser" is passed; the empty strings leave the other package slots unused.
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "BRAMETIA.HRF_Skiff_Riser", "","","hrfriser", "");
+		}
+	}
+
+}
