@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using UnityEngine;
 using System.Reflection;
@@ -8,8 +9,11 @@ using OtherLoader;
 
 namespace BRAMETIA.HRF_Skiff_Riser
 {
+    [BepInPlugin("BRAMETIA.HRF_Skiff_Riser", "HRF_Skiff_Riser", "1.0.0")]
     public partial class HRF_Skiff_RiserPlugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+        internal new static ManualLogSource Logger;
         static HRF_Skiff_RiserPlugin()
         {
             // BasePath is the folder holding this plugin's DLL, so the asset package is looked up
@@ -26,7 +30,7 @@ namespace BRAMETIA.HRF_Skiff_Riser
 
 		private void LoadAssets()
 		{
-			Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "BRAMETIA.HRF_Skiff_Riser");
+			new Harmony("BRAMETIA.HRF_Skiff_Riser").PatchAll(Assembly.GetExecutingAssembly());
 
             // Only "hrfriser" is passed; the empty strings leave the other package slots unused.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "BRAMETIA.HRF_Skiff_Riser", "","","hrfriser", "");
